@@ -812,7 +812,7 @@ namespace WindowsFormsApplication1
                     back.from = open_dialog.FileName;
                     Bitmap t = new Bitmap(open_dialog.FileName);
                     back.picture = new Bitmap(t);
-                    back.name = open_dialog.FileName.Split('\\')[open_dialog.FileName.Split('\\').Length - 1];
+                    back.name = open_dialog.FileName.Split(Path.DirectorySeparatorChar)[open_dialog.FileName.Split(Path.DirectorySeparatorChar).Length - 1];
                 }
                 catch
                 {
@@ -903,22 +903,23 @@ namespace WindowsFormsApplication1
                 scene_filename=save_dialog.FileName;
                 set_project_path(scene_filename);
                 // The scene name is the file name up to its first dot.
-                textBox2.Text = scene_filename.Split('\\')[scene_filename.Split('\\').Length - 1].Split('.')[0];
+                textBox2.Text = scene_filename.Split(Path.DirectorySeparatorChar)[scene_filename.Split(Path.DirectorySeparatorChar).Length - 1].Split('.')[0];
                 saveSceneToolStripMenuItem1_Click(sender, e);
             }
         }
         
         /// <summary>
         /// Rebuilds a stored path under the current scene's folder tree. It keeps "right" up to and
-        /// including "assets", then appends what follows "assets" in "wrong". For example,
-        /// D:\w\assets\scenes\a.ncs and C:\o\assets\pics\b.png give D:\w\assets\pics\b.png. The
-        /// match is case-sensitive. Without "assets" in "right", the whole of "right" is kept.
+        /// including "assets", then appends what follows "assets" in "wrong", both split and joined
+        /// on this platform's directory separator. For example, on Windows D:\w\assets\scenes\a.ncs
+        /// and C:\o\assets\pics\b.png give D:\w\assets\pics\b.png. The match is case-sensitive.
+        /// Without "assets" in "right", the whole of "right" is kept.
         /// Without it in "wrong", nothing is appended.
         /// </summary>
         String switch_path(String right, String wrong)
         {
-            String[] rr = right.Split('\\');
-            String[] ww = wrong.Split('\\');
+            String[] rr = right.Split(Path.DirectorySeparatorChar);
+            String[] ww = wrong.Split(Path.DirectorySeparatorChar);
 
             List<String> nw = new List<String>();
 
@@ -944,7 +945,7 @@ namespace WindowsFormsApplication1
             for (int g = 0; g < nw.Count; g++)
             {
                 if (g != 0)
-                    ret += "\\";
+                    ret += Path.DirectorySeparatorChar;
                 ret += nw[g];
             }
 
@@ -1172,6 +1173,72 @@ namespace WindowsFormsApplication1
             }
 
 
+        }
+
+        private void saveSceneToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            // A scene that has no file yet is saved through Save scene as.
+            if (scene_filename == "")
+            {
+                saveSceneToolStripMenuItem_Click(sender, e);
+                return;
+            }
+
+            try
+            {
+                // The lines go in the order that openSceneToolStripMenuItem_Click reads them.
+                TextWriter f = new StreamWriter(scene_filename);
+
+                f.WriteLine(textBox2.Text);
+                f.WriteLine(back.name);
+                f.WriteLine(back.from);
+                f.WriteLine(gon);
+                for (int c = 0; c < gon; c++)
+                {
+                    GameObject o = gos[c];
+                    f.WriteLine(o.lable == "" ? o.name : o.name + " " + o.lable);
+                    f.WriteLine(o.parent == "" ? o.from : o.from + " " + o.parent);
+                    f.WriteLine(o.layer == "" ? o.from : o.from + " " + o.layer);
+                    if (o.no_way_states == null || o.no_way_states.Length == 0)
+                        f.WriteLine(o.state);
+                    else
+                        f.WriteLine(o.state + "|" + String.Join(",", o.no_way_states));
+                    f.WriteLine(o.hint_no);
+
+                    // One character a flag, at the positions the loader reads; the frame takes two.
+                    f.WriteLine(flags(o.first_state, o.highlight, o.locker, o.inventory, o.masked, o.smooth, o.mover,
+                                      o.absent, o.nailed, o.auto_hide) + (o.mask_a / 32) + o.highlight_n
+                                + flags(o.ispy, o.super_ispy, o.fx_to_back, o.keep_it) + o.frame.ToString("00")
+                                + flags(o.is_proto, o.follows_proto) + o.inv_set
+                                + (o.proto_i == "" ? "0" : o.proto_i.Substring(0, 1))
+                                + flags(o.save_fx, o.is_coin));
+
+                    // "||" stands for a line break within the one-line events field.
+                    f.WriteLine(o.events.Replace("\r\n", "||").Replace("\n", "||"));
+                    f.WriteLine(o.x);
+                    f.WriteLine(o.y);
+                    f.WriteLine(o.picture.Width);
+                    f.WriteLine(o.picture.Height);
+                    f.WriteLine(o.sx);
+                    f.WriteLine(o.sy);
+                    f.WriteLine(o.r);
+                    f.WriteLine(o.a);
+                }
+
+                f.Close();
+            }
+            catch
+            {
+                MessageBox.Show("An error trying to save the scene occured.");
+            }
+        }
+
+        String flags(params bool[] bits)
+        {
+            String ret = "";
+            foreach (bool b in bits)
+                ret += b ? "1" : "0";
+            return ret;
         }
 
         private void cloneToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -437,16 +437,17 @@ namespace WindowsFormsApplication1
 
 	/// <summary>
 	/// Drops the last two path parts, the scene file and its folder: "C:\game\scenes\a.scn" gives
-	/// "C:\game". A name with no backslash gives a negative length and throws.
+	/// "C:\game" on Windows, as "/game/scenes/a.scn" gives "/game" on Linux. A name with no
+	/// directory separator gives a negative length and throws.
 	/// </summary>
 	private void set_project_path(string scene_filename) {
-	    string [] strings = scene_filename.Split('\\');
+	    string [] strings = scene_filename.Split(System.IO.Path.DirectorySeparatorChar);
 	    string [] tmp = new string[strings.Length - 2];
 	    int i;
 	    for	(i = 0; i < strings.Length - 2; i++) {
 	        tmp[i] = strings[i];
 	    }
-	    project_path = string.Join("\\",tmp);
+	    project_path = string.Join(System.IO.Path.DirectorySeparatorChar.ToString(),tmp);
 
 	}
 

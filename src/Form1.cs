@@ -12,7 +12,17 @@ namespace WindowsFormsApplication1
         private Rectangle op_rect = new Rectangle(0, 0, 0, 0);
         private Rectangle scene_rect = new Rectangle(0, 0, 0, 0);
         private GameObject back = new GameObject();
-        private GameObject[] cz = new GameObject[MAX_OBJECTS];
+        public int gon = 0;
+        int oo = -1;
+        int ox, oy;
+        bool click_through = false;
+        string from_path;
+        string project_path = "";
+        string scene_filename = "";
+        Form3 events_window;
+        Form4 no_way_states_window;
+        Form5 parent_window;
+        Form6 search_window;
         public Form1()
         {
             this.InitializeComponent();
@@ -46,7 +56,7 @@ namespace WindowsFormsApplication1
                         this.gos[this.gon].from = path;
                         Bitmap sample = new Bitmap(path);
                         this.gos[this.gon].picture = new Bitmap(sample);
-                        this.gos[this.gon].name = path.Split('\\')[path.Split('\\').Length - 1];
+                        this.gos[this.gon].name = path.Split(Path.DirectorySeparatorChar)[path.Split(Path.DirectorySeparatorChar).Length - 1];
                         // Only the text before the first dot is kept, so "a.b.png" becomes "a".
                         this.gos[this.gon].name = this.gos[this.gon].name.Split('.')[0];
                         bool change = true;
