@@ -1128,32 +1128,32 @@ namespace WindowsFormsApplication1
             // 
             this.checkBox1.Location = new System.Drawing.Point(4, 238);
             this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(84, 20);
+            this.checkBox1.Size = new System.Drawing.Size(82, 20);
             this.checkBox1.Text = "First state";
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             this.checkBox1.Click += new System.EventHandler(this.checkBox1_Click);
             // 
             // checkBox5
             // 
-            this.checkBox5.Location = new System.Drawing.Point(92, 238);
+            this.checkBox5.Location = new System.Drawing.Point(90, 238);
             this.checkBox5.Name = "checkBox5";
-            this.checkBox5.Size = new System.Drawing.Size(84, 20);
+            this.checkBox5.Size = new System.Drawing.Size(82, 20);
             this.checkBox5.Text = "Locker";
             this.checkBox5.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox10
             // 
-            this.checkBox10.Location = new System.Drawing.Point(180, 238);
+            this.checkBox10.Location = new System.Drawing.Point(176, 238);
             this.checkBox10.Name = "checkBox10";
-            this.checkBox10.Size = new System.Drawing.Size(84, 20);
+            this.checkBox10.Size = new System.Drawing.Size(82, 20);
             this.checkBox10.Text = "Mover";
             this.checkBox10.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox11
             // 
-            this.checkBox11.Location = new System.Drawing.Point(268, 238);
+            this.checkBox11.Location = new System.Drawing.Point(262, 238);
             this.checkBox11.Name = "checkBox11";
-            this.checkBox11.Size = new System.Drawing.Size(84, 20);
+            this.checkBox11.Size = new System.Drawing.Size(82, 20);
             this.checkBox11.Text = "Absent";
             this.checkBox11.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
@@ -1161,31 +1161,31 @@ namespace WindowsFormsApplication1
             // 
             this.checkBox12.Location = new System.Drawing.Point(4, 264);
             this.checkBox12.Name = "checkBox12";
-            this.checkBox12.Size = new System.Drawing.Size(84, 20);
+            this.checkBox12.Size = new System.Drawing.Size(82, 20);
             this.checkBox12.Text = "Nailed";
             this.checkBox12.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox9
             // 
-            this.checkBox9.Location = new System.Drawing.Point(92, 264);
+            this.checkBox9.Location = new System.Drawing.Point(90, 264);
             this.checkBox9.Name = "checkBox9";
-            this.checkBox9.Size = new System.Drawing.Size(84, 20);
+            this.checkBox9.Size = new System.Drawing.Size(82, 20);
             this.checkBox9.Text = "Smooth";
             this.checkBox9.CheckedChanged += new System.EventHandler(this.checkBox9_CheckedChanged);
             // 
             // checkBox18
             // 
-            this.checkBox18.Location = new System.Drawing.Point(180, 264);
+            this.checkBox18.Location = new System.Drawing.Point(176, 264);
             this.checkBox18.Name = "checkBox18";
-            this.checkBox18.Size = new System.Drawing.Size(84, 20);
+            this.checkBox18.Size = new System.Drawing.Size(82, 20);
             this.checkBox18.Text = "FX to back";
             this.checkBox18.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox24
             // 
-            this.checkBox24.Location = new System.Drawing.Point(268, 264);
+            this.checkBox24.Location = new System.Drawing.Point(262, 264);
             this.checkBox24.Name = "checkBox24";
-            this.checkBox24.Size = new System.Drawing.Size(84, 20);
+            this.checkBox24.Size = new System.Drawing.Size(82, 20);
             this.checkBox24.Text = "Coin";
             this.checkBox24.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
@@ -1225,7 +1225,7 @@ namespace WindowsFormsApplication1
             // 
             this.checkBox23.Location = new System.Drawing.Point(250, 290);
             this.checkBox23.Name = "checkBox23";
-            this.checkBox23.Size = new System.Drawing.Size(84, 20);
+            this.checkBox23.Size = new System.Drawing.Size(82, 20);
             this.checkBox23.Text = "Save FX";
             this.checkBox23.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
@@ -1233,36 +1233,36 @@ namespace WindowsFormsApplication1
             // 
             this.checkBox6.Location = new System.Drawing.Point(4, 316);
             this.checkBox6.Name = "checkBox6";
-            this.checkBox6.Size = new System.Drawing.Size(84, 20);
+            this.checkBox6.Size = new System.Drawing.Size(82, 20);
             this.checkBox6.Text = "Inventory";
             this.checkBox6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox14
             // 
-            this.checkBox14.Location = new System.Drawing.Point(92, 316);
+            this.checkBox14.Location = new System.Drawing.Point(90, 316);
             this.checkBox14.Name = "checkBox14";
-            this.checkBox14.Size = new System.Drawing.Size(84, 20);
+            this.checkBox14.Size = new System.Drawing.Size(82, 20);
             this.checkBox14.Text = "Auto hide";
             this.checkBox14.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox19
             // 
-            this.checkBox19.Location = new System.Drawing.Point(180, 316);
+            this.checkBox19.Location = new System.Drawing.Point(176, 316);
             this.checkBox19.Name = "checkBox19";
-            this.checkBox19.Size = new System.Drawing.Size(84, 20);
+            this.checkBox19.Size = new System.Drawing.Size(82, 20);
             this.checkBox19.Text = "Keep it";
             this.checkBox19.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(268, 319);
+            this.label15.Location = new System.Drawing.Point(262, 319);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(30, 16);
             this.label15.Text = "Set";
             // 
             // numericUpDown16
             // 
-            this.numericUpDown16.Location = new System.Drawing.Point(302, 316);
+            this.numericUpDown16.Location = new System.Drawing.Point(296, 316);
             this.numericUpDown16.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
             this.numericUpDown16.Name = "numericUpDown16";
             this.numericUpDown16.Size = new System.Drawing.Size(50, 20);
@@ -1272,32 +1272,32 @@ namespace WindowsFormsApplication1
             // 
             this.checkBox16.Location = new System.Drawing.Point(4, 342);
             this.checkBox16.Name = "checkBox16";
-            this.checkBox16.Size = new System.Drawing.Size(84, 20);
+            this.checkBox16.Size = new System.Drawing.Size(82, 20);
             this.checkBox16.Text = "Ispy";
             this.checkBox16.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox17
             // 
-            this.checkBox17.Location = new System.Drawing.Point(92, 342);
+            this.checkBox17.Location = new System.Drawing.Point(90, 342);
             this.checkBox17.Name = "checkBox17";
-            this.checkBox17.Size = new System.Drawing.Size(84, 20);
+            this.checkBox17.Size = new System.Drawing.Size(82, 20);
             this.checkBox17.Text = "Super ispy";
             this.checkBox17.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox21
             // 
-            this.checkBox21.Location = new System.Drawing.Point(180, 342);
+            this.checkBox21.Location = new System.Drawing.Point(176, 342);
             this.checkBox21.Name = "checkBox21";
-            this.checkBox21.Size = new System.Drawing.Size(84, 20);
+            this.checkBox21.Size = new System.Drawing.Size(82, 20);
             this.checkBox21.Text = "Proto";
             this.checkBox21.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox22
             // 
-            this.checkBox22.Location = new System.Drawing.Point(268, 342);
+            this.checkBox22.Location = new System.Drawing.Point(262, 342);
             this.checkBox22.Name = "checkBox22";
-            this.checkBox22.Size = new System.Drawing.Size(84, 20);
-            this.checkBox22.Text = "Follows proto";
+            this.checkBox22.Size = new System.Drawing.Size(82, 20);
+            this.checkBox22.Text = "Follows";
             this.checkBox22.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // button19
