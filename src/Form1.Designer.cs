@@ -1046,7 +1046,7 @@ namespace WindowsFormsApplication1
             // 
             this.button47.Location = new System.Drawing.Point(292, 160);
             this.button47.Name = "button47";
-            this.button47.Size = new System.Drawing.Size(60, 23);
+            this.button47.Size = new System.Drawing.Size(56, 23);
             this.button47.Text = "...";
             this.button47.Click += new System.EventHandler(this.button22_Click);
             // 
@@ -1335,13 +1335,13 @@ namespace WindowsFormsApplication1
             // 
             this.comboBox4.Location = new System.Drawing.Point(52, 546);
             this.comboBox4.Name = "comboBox4";
-            this.comboBox4.Size = new System.Drawing.Size(148, 21);
+            this.comboBox4.Size = new System.Drawing.Size(144, 21);
             // 
             // comboBox5
             // 
-            this.comboBox5.Location = new System.Drawing.Point(204, 546);
+            this.comboBox5.Location = new System.Drawing.Point(200, 546);
             this.comboBox5.Name = "comboBox5";
-            this.comboBox5.Size = new System.Drawing.Size(148, 21);
+            this.comboBox5.Size = new System.Drawing.Size(144, 21);
             // 
             // label18
             // 
@@ -1376,7 +1376,7 @@ namespace WindowsFormsApplication1
             this.numericUpDown7.Location = new System.Drawing.Point(304, 572);
             this.numericUpDown7.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown7.Name = "numericUpDown7";
-            this.numericUpDown7.Size = new System.Drawing.Size(52, 20);
+            this.numericUpDown7.Size = new System.Drawing.Size(44, 20);
             // 
             // button1
             // 
@@ -1498,7 +1498,7 @@ namespace WindowsFormsApplication1
             // 
             this.button4.Location = new System.Drawing.Point(290, 676);
             this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(62, 23);
+            this.button4.Size = new System.Drawing.Size(58, 23);
             this.button4.Text = "Sound";
             this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
@@ -1588,7 +1588,7 @@ namespace WindowsFormsApplication1
             // 
             this.button8.Location = new System.Drawing.Point(290, 754);
             this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(62, 23);
+            this.button8.Size = new System.Drawing.Size(58, 23);
             this.button8.Text = "Extra";
             this.button8.Click += new System.EventHandler(this.button8_Click);
             // 
@@ -1609,7 +1609,7 @@ namespace WindowsFormsApplication1
             // 
             this.button9.Location = new System.Drawing.Point(290, 780);
             this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(62, 23);
+            this.button9.Size = new System.Drawing.Size(58, 23);
             this.button9.Text = "Lua";
             this.button9.Click += new System.EventHandler(this.button9_Click);
             // 
