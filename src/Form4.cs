@@ -63,17 +63,6 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.listBox1 = new System.Windows.Forms.ListBox();

@@ -59,17 +59,6 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.treeView1 = new System.Windows.Forms.TreeView();

@@ -34,17 +34,6 @@ namespace WindowsFormsApplication1
             or_string = textBox4.Text;
         }
 
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
