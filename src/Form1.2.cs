@@ -368,7 +368,7 @@ namespace WindowsFormsApplication1
 
                         comboBox7.Items.Add(gos[i].layer);
                         comboBox8.Items.Add(gos[i].layer);
-						if (!objectsToolStripMenuItem.Pressed)
+						if (!layersToolStripMenuItem.Pressed)
 						{
 							int id = layersToolStripMenuItem.DropDownItems.Count;
 							layersToolStripMenuItem.DropDownItems.Add(gos[i].layer + " (" + count.ToString() + ")");

@@ -809,9 +809,9 @@ namespace WindowsFormsApplication1
             {
                 try
                 {
-                    back.from = open_dialog.FileName;
                     Bitmap t = new Bitmap(open_dialog.FileName);
                     back.picture = new Bitmap(t);
+                    back.from = open_dialog.FileName;
                     back.name = open_dialog.FileName.Split(Path.DirectorySeparatorChar)[open_dialog.FileName.Split(Path.DirectorySeparatorChar).Length - 1];
                 }
                 catch

@@ -36,7 +36,7 @@ namespace WindowsFormsApplication1
             }
             for (int i = 0; i < caller.gon; i++)
             {
-                if (parents.ContainsKey(caller.gos[i].parent))
+                if (parents.ContainsKey(caller.gos[i].parent) && parents[caller.gos[i].parent] != nodes[i])
                     parents[caller.gos[i].parent].Nodes.Add(nodes[i]);
                 else
                     treeView1.Nodes.Add(nodes[i]);

@@ -104,6 +104,15 @@ public class FileTests
         Bitmap b = H.Paint(f);
         Assert.Equal(Color.Green.ToArgb(), b.GetPixel(scene.Left + 512 - 99, scene.Top + 384 - 49).ToArgb());
         Assert.Equal(Color.Gray.ToArgb(), b.GetPixel(scene.Left + 512 - 101, scene.Top + 384).ToArgb());
+
+        // a file that is no picture leaves the saved background as it was
+        File.WriteAllText(dir + "/notes.png", "not a picture");
+        H.AnswerFile("Open", dir, "notes.png");
+        H.Answer("OK");
+        H.Click(f, "addBackgroundToolStripMenuItem_Click");
+        H.Set(f, "scene_filename", dir + "/cellar.ncs");
+        H.Click(f, "saveSceneToolStripMenuItem1_Click");
+        Assert.Equal(dir + "/cellar.png", File.ReadAllLines(dir + "/cellar.ncs")[2]);
         f.Close();
     }
 

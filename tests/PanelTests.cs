@@ -43,6 +43,14 @@ public class PanelTests
         Assert.Equal(new[] { "none_ (LHA  La!  )" }, Texts((ToolStripMenuItem)objects.DropDownItems[1]));
         ToolStripMenuItem layers = H.Get<ToolStripMenuItem>(f, "layersToolStripMenuItem");
         Assert.Equal(new[] { "front (1)" }, Texts(layers));
+        // a repaint while a menu is open lists each layer once
+        foreach (ToolStripMenuItem open in new[] { layers, objects })
+        {
+            open.ShowDropDown();
+            H.Paint(f);
+            open.HideDropDown();
+            Assert.Equal(new[] { "front (1)" }, Texts(layers));
+        }
         layers.DropDownItems[0].PerformClick();
         Assert.Equal("front", H.Get<ComboBox>(f, "comboBox7").Text);
 

@@ -77,10 +77,14 @@ public class WindowTests
         H.Zone(f, "box", "open").locker = true;
         H.Zone(f, "key", "none").parent = "box open";
         H.Zone(f, "door", "none");
+        GameObject chest = H.Zone(f, "chest", "open");
+        chest.locker = true;
+        chest.parent = "chest open";
         H.Click(f, "button22_Click");
         Form5 w = H.Get<Form5>(f, "parent_window");
         TreeView tree = H.Get<TreeView>(w, "treeView1");
-        Assert.Equal(new[] { "box open", "door none" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        // an object that is its own parent stays at the root
+        Assert.Equal(new[] { "box open", "door none", "chest open" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
         TreeNode key = tree.Nodes[0].Nodes[0];
         Assert.Equal("key none", key.Text);
         H.Call(w, "treeView1_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(key, MouseButtons.Left, 1, 0, 0));
