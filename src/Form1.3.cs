@@ -969,20 +969,20 @@ namespace WindowsFormsApplication1
                     // Resets the layer filter so every loaded object can be clicked.
                     comboBox7.Text = "All";
 
-                    TextReader f = new StreamReader(open_dialog.FileName);
+                    TextReader scene = new StreamReader(open_dialog.FileName);
 
                     scene_filename = open_dialog.FileName;
                     set_project_path(scene_filename);
 
-                    String t = f.ReadLine();
+                    String t = scene.ReadLine();
                     textBox2.Text = t;
                     Text = textBox2.Text;
                     back.name = t;
 
                     // This line of the file is read and not used.
-                    t = f.ReadLine();
+                    t = scene.ReadLine();
 
-                    t = f.ReadLine();
+                    t = scene.ReadLine();
                     // An empty background path keeps the current background.
                     if (t != "")
                     {
@@ -992,11 +992,17 @@ namespace WindowsFormsApplication1
                         back.from = t;
                     }
 
-                    t = f.ReadLine();
+                    t = scene.ReadLine();
                     // The count is set before the objects are read.
                     gon = int.Parse(t);
                     for (int c = 0; c < gon; c++)
                     {
+                        // An object takes fifteen lines. They are read first, so a malformed one
+                        // leaves the file at the next object.
+                        String lines = "";
+                        for (int l = 0; l < 15; l++)
+                            lines += scene.ReadLine() + "\n";
+                        TextReader f = new StringReader(lines);
                         try
                         {
                             gos[c] = new GameObject();
@@ -1156,14 +1162,19 @@ namespace WindowsFormsApplication1
                         }
                         catch
                         {
-                            // A failed object is reported, and loading continues with the next
-                            // one.
+                            // A failed object is reported and left out, and loading continues with
+                            // the next one. While the message shows, the scene holds only the
+                            // objects already read, as it may be painted then.
+                            int count = gon - 1;
+                            gon = c;
                             MessageBox.Show("An error trying to load an object #" + (c + 1) + "occured. Isn't it " + gos[c].name + "?");
+                            gon = count;
+                            c--;
                         }
                     }
 
                     Invalidate();
-                    f.Close();
+                    scene.Close();
                 }
                 catch
                 {

@@ -102,13 +102,19 @@ namespace WindowsFormsApplication1
                          i--;
                      }
 
-                System.IO.TextReader reader = new StreamReader(open.FileName);
-                string wrk = reader.ReadLine();
+                System.IO.TextReader template = new StreamReader(open.FileName);
+                string wrk = template.ReadLine();
                 // The first line of the template holds the state count. The states are appended in
                 // slots gon to gon+new_states-1, and gon only grows after all of them are read.
                 int new_states = int.Parse(wrk);
                 for (int o = gon; o < gon + new_states; o++)
                 {
+                    // A state takes fifteen lines. They are read first, so a malformed one leaves
+                    // the file at the next state.
+                    string lines = "";
+                    for (int l = 0; l < 15; l++)
+                        lines += template.ReadLine() + "\n";
+                    System.IO.TextReader reader = new StringReader(lines);
                     try
                     {
                         gos[o] = new GameObject();
@@ -283,7 +289,10 @@ namespace WindowsFormsApplication1
                     }
                     catch
                     {
+                        // A failed state is reported and left out.
                         MessageBox.Show("An error trying to load a state #"+(o+1)+"occured");
+                        new_states--;
+                        o--;
                     }
                 }
 

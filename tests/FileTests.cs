@@ -48,6 +48,19 @@ public class FileTests
         Assert.Equal("kitchen", H.Get<TextBox>(f, "textBox2").Text);
         Assert.Equal(p + "/backgrounds/room.png", H.Get<GameObject>(f, "back").from);
         Assert.Equal(before, f.gos.Take(f.gon).Select(Fields).ToArray());
+
+        // an object whose picture is gone is reported and left out; the objects after it still load
+        string[] lines = File.ReadAllLines(p + "/scenes/kitchen.ncs");
+        lines[20] = lines[21] = p + "/game_objects/gone.png";
+        File.WriteAllLines(p + "/scenes/gone.ncs", lines);
+        int reported = 0;
+        Timer answer = H.Answer("OK", d => reported++, 3);
+        H.AnswerFile("Open", p + "/scenes", "gone.ncs");
+        H.Click(f, "openSceneToolStripMenuItem_Click");
+        answer.Stop();
+        Assert.Equal(1, reported);
+        Assert.Equal(new[] { before[0], before[2] }, f.gos.Take(f.gon).Select(Fields).ToArray());
+        H.Paint(f);
         f.Close();
     }
 
@@ -142,6 +155,21 @@ public class FileTests
         Assert.Equal(new[] { 10.0, 20, 60, 50 }, new[] { f.gos[1].x, f.gos[1].y, f.gos[2].x, f.gos[2].y });
         Assert.Equal(new[] { 2, 0.5, 10 }, new[] { f.gos[2].sx, f.gos[2].sy, f.gos[2].r });
         Assert.Equal("box open", f.gos[2].parent);
+
+        // a malformed state is reported and left out; the state after it still loads
+        File.WriteAllLines(p + "/scenes/bad.nct", new[] {
+            "2",
+            "Door", "", "-", "shut", "x", "110", "", "5", "5", "1", "1", "1", "1", "0", "1",
+            "", "", "-", "open", "300", "010", "", "55", "35", "1", "1", "2", "0.5", "10", "1" });
+        int reported = 0;
+        Timer answer = H.Answer("OK", d => reported++, 3);
+        H.Call(f, "select_oo", 1);
+        H.AnswerFile("Open", p + "/scenes", "bad.nct");
+        H.Click(f, "button38_Click");
+        answer.Stop();
+        Assert.Equal(1, reported);
+        Assert.Equal(2, f.gon);
+        Assert.Equal(new object[] { "door", "open", 300, 10.0, 20.0, 0.5 }, new object[] { f.gos[1].name, f.gos[1].state, f.gos[1].hint_no, f.gos[1].x, f.gos[1].y, f.gos[1].sy });
         f.Close();
     }
 

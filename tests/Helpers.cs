@@ -49,8 +49,9 @@ static class H
 
     /// <summary>Answers the next windows other than Form1 that show a button with this text, as a
     /// user would: first fill(window), then a click on the button. It waits half a second after a
-    /// window shows, as Mono's file dialog must finish its thumbnails before it can close.</summary>
-    public static void Answer(string button, Action<Form> fill = null, int times = 1)
+    /// window shows, as Mono's file dialog must finish its thumbnails before it can close. Stop the
+    /// timer it returns where fewer windows may come than it waits for.</summary>
+    public static Timer Answer(string button, Action<Form> fill = null, int times = 1)
     {
         var done = new HashSet<Form>();
         var seen = new Dictionary<Form, int>();
@@ -74,6 +75,7 @@ static class H
             }
         };
         t.Start();
+        return t;
     }
 
     /// <summary>Answers the next file dialog with these files in this folder, by their full paths.</summary>
