@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 
 namespace WindowsFormsApplication1
 {
@@ -1139,8 +1140,8 @@ namespace WindowsFormsApplication1
                             gos[c].events = f.ReadLine().Replace("||","\r\n");
 
                            
-                            gos[c].x = double.Parse(f.ReadLine().Replace(',', '.'));
-                            gos[c].y = double.Parse(f.ReadLine().Replace(',', '.'));
+                            gos[c].x = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                            gos[c].y = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
 
   
 
@@ -1155,10 +1156,10 @@ namespace WindowsFormsApplication1
                                 gos[c].picture = new Bitmap(ww, hh);
 
 
-                            gos[c].sx = double.Parse(f.ReadLine().Replace(',', '.'));
-                            gos[c].sy = double.Parse(f.ReadLine().Replace(',', '.'));
-                            gos[c].r = double.Parse(f.ReadLine().Replace(',', '.'));
-                            gos[c].a = double.Parse(f.ReadLine().Replace(',', '.'));
+                            gos[c].sx = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                            gos[c].sy = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                            gos[c].r = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                            gos[c].a = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
                         }
                         catch
                         {

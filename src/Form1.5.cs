@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Media;
@@ -266,15 +267,15 @@ namespace WindowsFormsApplication1
                         // is placed at (310,220).
                         if (spx == -2048)
                         {
-                            spx = double.Parse(reader.ReadLine().Replace(',', '.'));
-                            spy = double.Parse(reader.ReadLine().Replace(',', '.'));
+                            spx = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                            spy = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
                             gos[o].x = sx;
                             gos[o].y = sy;
                         }
                         else
                         {
-                            gos[o].x = sx+double.Parse(reader.ReadLine().Replace(',', '.')) - spx;
-                            gos[o].y = sy + double.Parse(reader.ReadLine().Replace(',', '.')) - spy;
+                            gos[o].x = sx+double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spx;
+                            gos[o].y = sy + double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spy;
                         }
                         int wrk_x = int.Parse(reader.ReadLine());
                         int wrk_y = int.Parse(reader.ReadLine());
@@ -282,10 +283,10 @@ namespace WindowsFormsApplication1
                         if (gos[o].from == "")
                             gos[o].picture = new Bitmap(wrk_x, wrk_y);
 
-                        gos[o].sx = double.Parse(reader.ReadLine().Replace(',', '.'));
-                        gos[o].sy = double.Parse(reader.ReadLine().Replace(',', '.'));
-                        gos[o].r = double.Parse(reader.ReadLine().Replace(',', '.'));
-                        gos[o].a = double.Parse(reader.ReadLine().Replace(',', '.'));
+                        gos[o].sx = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                        gos[o].sy = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                        gos[o].r = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
+                        gos[o].a = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
                     }
                     catch
                     {

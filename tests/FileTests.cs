@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -61,6 +62,14 @@ public class FileTests
         Assert.Equal(1, reported);
         Assert.Equal(new[] { before[0], before[2] }, f.gos.Take(f.gon).Select(Fields).ToArray());
         H.Paint(f);
+
+        // where a comma is the decimal separator, the numbers read the same
+        CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        H.AnswerFile("Open", p + "/scenes", "kitchen.ncs");
+        H.Click(f, "openSceneToolStripMenuItem_Click");
+        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        Assert.Equal(before, f.gos.Take(f.gon).Select(Fields).ToArray());
         f.Close();
     }
 
@@ -160,7 +169,7 @@ public class FileTests
         File.WriteAllLines(p + "/scenes/bad.nct", new[] {
             "2",
             "Door", "", "-", "shut", "x", "110", "", "5", "5", "1", "1", "1", "1", "0", "1",
-            "", "", "-", "open", "300", "010", "", "55", "35", "1", "1", "2", "0.5", "10", "1" });
+            "", "", "-", "open", "300", "110", "", "55", "35", "1", "1", "2", "0.5", "10", "1" });
         int reported = 0;
         Timer answer = H.Answer("OK", d => reported++, 3);
         H.Call(f, "select_oo", 1);
@@ -170,6 +179,15 @@ public class FileTests
         Assert.Equal(1, reported);
         Assert.Equal(2, f.gon);
         Assert.Equal(new object[] { "door", "open", 300, 10.0, 20.0, 0.5 }, new object[] { f.gos[1].name, f.gos[1].state, f.gos[1].hint_no, f.gos[1].x, f.gos[1].y, f.gos[1].sy });
+
+        // where a comma is the decimal separator, the numbers read the same
+        CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        H.Call(f, "select_oo", 1);
+        H.AnswerFile("Open", p + "/scenes", "double.nct");
+        H.Click(f, "button38_Click");
+        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        Assert.Equal(new[] { 2, 0.5, 10 }, new[] { f.gos[2].sx, f.gos[2].sy, f.gos[2].r });
         f.Close();
     }
 
