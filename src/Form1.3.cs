@@ -480,12 +480,12 @@ namespace WindowsFormsApplication1
             comboBox1.Text = gos[oo].state;
             comboBox6.Text = gos[oo].parent;
             comboBox8.Text = gos[oo].layer;
-            // Scale and alpha are shown in whole percent, and (int) truncates. For example, sx =
-            // 1.237 shows as 123.
-            numericUpDown1.Value = (int)(gos[oo].sx * 100);
-            numericUpDown2.Value = (int)(gos[oo].sy * 100);
-            numericUpDown3.Value = (int)gos[oo].r;
-            numericUpDown4.Value = (int)(gos[oo].a * 100);
+            // Scale and alpha are shown in percent. The values are not truncated, as their change
+            // handlers write them back to the object.
+            numericUpDown1.Value = (decimal)(gos[oo].sx * 100);
+            numericUpDown2.Value = (decimal)(gos[oo].sy * 100);
+            numericUpDown3.Value = (decimal)gos[oo].r;
+            numericUpDown4.Value = (decimal)(gos[oo].a * 100);
             numericUpDown9.Value = gos[oo].hint_no;
             checkBox1.Checked = gos[oo].first_state;
             checkBox4.Checked = gos[oo].highlight;

@@ -147,6 +147,13 @@ public class PanelTests
         H.Get<CheckBox>(f, "checkBox17").Checked = true;
         H.Get<CheckBox>(f, "checkBox16").Checked = false;
         Assert.False(b.ispy || b.super_ispy);
+
+        // selecting a state keeps a fractional scale, rotation and alpha, on its mover's states too
+        a.sx = b.sx = 1.235;
+        a.r = 10.5;
+        a.a = 0.555;
+        H.Call(f, "select_oo", 0);
+        Assert.Equal(new[] { 1.235, 1.235, 10.5, 0.555 }, new[] { a.sx, b.sx, a.r, a.a });
         f.Close();
     }
 
