@@ -472,6 +472,8 @@ namespace WindowsFormsApplication1
 	/// </summary>
 	private void checkBox1_Click(object sender, EventArgs e) {
 	    int i;
+	    if (oo < 0)
+		return;
 	    for (i = 0; i < gon; i++) {
 		if (gos[i].name == gos[oo].name) {
 		    if (i == oo) {

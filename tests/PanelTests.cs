@@ -154,6 +154,12 @@ public class PanelTests
         a.a = 0.555;
         H.Call(f, "select_oo", 0);
         Assert.Equal(new[] { 1.235, 1.235, 10.5, 0.555 }, new[] { a.sx, b.sx, a.r, a.a });
+
+        // a right-click beside the object drops the selection but leaves the panel up
+        H.Mouse(f, "Form1_MouseDown", MouseButtons.Right, new Point(1, 1));
+        H.Mouse(f, "Form1_MouseUp", MouseButtons.Right, new Point(1, 1));
+        H.Click(f, "checkBox1_Click");
+        Assert.Equal(new[] { false, true }, new[] { a.first_state, b.first_state });
         f.Close();
     }
 
