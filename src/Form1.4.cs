@@ -663,7 +663,9 @@ namespace WindowsFormsApplication1
 	}
 
 	private void previousToolStripMenuItem_Click(object sender, EventArgs e) {
-	    numericUpDown10.Value--;
+	    // With nothing selected the index is not used, and stepping it below -1 would throw.
+	    if (oo >= 0)
+		numericUpDown10.Value--;
 	}
 
 	private void nextToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -59,6 +59,11 @@ public class PanelTests
         Assert.Equal(f.gon - 1, H.Get<int>(f, "oo"));
         H.Click(f, "nextToolStripMenuItem_Click");
         Assert.Equal(0, H.Get<int>(f, "oo"));
+        // with nothing selected, previous changes nothing
+        H.Call(f, "select_oo", -1);
+        H.Click(f, "previousToolStripMenuItem_Click");
+        H.Click(f, "previousToolStripMenuItem_Click");
+        Assert.Equal(-1, H.Get<int>(f, "oo"));
         f.Close();
     }
 
