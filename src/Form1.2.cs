@@ -48,8 +48,8 @@ namespace WindowsFormsApplication1
             { 
                 aBCToolStripMenuItem.DropDownItems.Clear();
                 // "~" makes the first letter differ for the first name, so every initial letter,
-                // the first included, gets a separator before it. Names must be non-empty here,
-                // because n[0] is read.
+                // the first included, gets a separator before it. An empty name has no first
+                // letter, so it differs from every other.
                 string fc = "~";
                 foreach (string n in names)
                 {
@@ -60,7 +60,7 @@ namespace WindowsFormsApplication1
                             // Recaptured after a separator is added, so Click and Tag go to the
                             // name item and not to the separator.
                             int id = aBCToolStripMenuItem.DropDownItems.Count;
-                            if (fc[0] != n[0])
+                            if (String.CompareOrdinal(fc, 0, n, 0, 1) != 0)
                             {
                                 aBCToolStripMenuItem.DropDownItems.Add("-");
                                 id = aBCToolStripMenuItem.DropDownItems.Count;

@@ -165,6 +165,13 @@ public class PanelTests
         H.Mouse(f, "Form1_MouseUp", MouseButtons.Right, new Point(1, 1));
         H.Click(f, "checkBox1_Click");
         Assert.Equal(new[] { false, true }, new[] { a.first_state, b.first_state });
+
+        // an object renamed to nothing is still painted and listed
+        H.Call(f, "select_oo", 1);
+        H.Get<TextBox>(f, "textBox3").Text = "";
+        H.Click(f, "button39_Click");
+        H.Paint(f);
+        Assert.Equal(new[] { "-", "" }, Texts(H.Get<ToolStripMenuItem>(f, "aBCToolStripMenuItem")));
         f.Close();
     }
 
