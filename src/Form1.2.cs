@@ -141,7 +141,7 @@ namespace WindowsFormsApplication1
 						{
 							if (gos[j].name == gos[i].name)
 							{
-								if (gos[j].locker && !addits.Contains("L"))
+								if (gos[j].locker && !addits.Contains("Lo"))
 									addits += " Lo ";
 								// The "||" prefix lets a "hint" at the very start of events match
 								// like one that follows a newline.

@@ -812,6 +812,7 @@ namespace WindowsFormsApplication1
                 {
                     Bitmap t = new Bitmap(open_dialog.FileName);
                     back.picture = new Bitmap(t);
+                    t.Dispose();
                     back.from = open_dialog.FileName;
                     back.name = open_dialog.FileName.Split(Path.DirectorySeparatorChar)[open_dialog.FileName.Split(Path.DirectorySeparatorChar).Length - 1];
                 }
@@ -990,6 +991,7 @@ namespace WindowsFormsApplication1
                         t = switch_path(open_dialog.FileName, t);
                         Bitmap bmp = new Bitmap(t);
                         back.picture = new Bitmap(bmp);
+                        bmp.Dispose();
                         back.from = t;
                     }
 
@@ -1042,6 +1044,7 @@ namespace WindowsFormsApplication1
 
                                 Bitmap bmp = new Bitmap(gos[c].from);
                                 gos[c].picture = new Bitmap(bmp);
+                                bmp.Dispose();
                             }
 
                             String str = f.ReadLine();
@@ -1115,7 +1118,7 @@ namespace WindowsFormsApplication1
                                 gos[c].keep_it = (str[15] == '1');
 
                             // Positions 16 and 17 together hold a two-digit frame number.
-                            if(str.Length>16)
+                            if(str.Length>17)
                             {
                                 string ss=""+str[16]+str[17];
                                 gos[c].frame = int.Parse(ss);

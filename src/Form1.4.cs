@@ -253,6 +253,7 @@ namespace WindowsFormsApplication1
 		        (decimal)_PF_Y_to_normal(oo, (double)form2.y);
 	            this.Invalidate();
 	        }
+	        form2.Dispose();
 
 	    }
 	}

@@ -133,6 +133,7 @@ namespace WindowsFormsApplication1
                             gos[o].from = switch_path(open.FileName, gos[o].from);
                             Bitmap wrkb = new Bitmap(@gos[o].from);
                             gos[o].picture = new System.Drawing.Bitmap(wrkb);
+                            wrkb.Dispose();
                         }
 
                         // This line of each state record is read and ignored. It must still be
@@ -224,7 +225,7 @@ namespace WindowsFormsApplication1
                         {
                             gos[o].keep_it = (code[15]=='1');
                         }
-                        if (code.Length > 16)
+                        if (code.Length > 17)
                         {
                             // The frame takes two characters, 16 and 17, so "07" gives 7.
                             string wrkf = ""+code[16]+code[17];
@@ -296,6 +297,7 @@ namespace WindowsFormsApplication1
                         o--;
                     }
                 }
+                template.Close();
 
                 gon +=new_states;
             }

@@ -56,6 +56,7 @@ namespace WindowsFormsApplication1
                         this.gos[this.gon].from = path;
                         Bitmap sample = new Bitmap(path);
                         this.gos[this.gon].picture = new Bitmap(sample);
+                        sample.Dispose();
                         this.gos[this.gon].name = path.Split(Path.DirectorySeparatorChar)[path.Split(Path.DirectorySeparatorChar).Length - 1];
                         // Only the text before the first dot is kept, so "a.b.png" becomes "a".
                         this.gos[this.gon].name = this.gos[this.gon].name.Split('.')[0];
