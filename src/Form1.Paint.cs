@@ -406,8 +406,7 @@ namespace WindowsFormsApplication1
 
                 // Each object's transform lets it be drawn at (0, 0). The transform is reset after
                 // the loop, so the selection marker uses screen coordinates.
-                Matrix mtrx1 = get_obj_matrix(i);
-                e.Graphics.Transform = mtrx1;
+                e.Graphics.Transform = get_obj_matrix(i);
 
                 // Only objects with a non-empty from are drawn, and absent ones appear only with
                 // checkBox13. Alpha 1 takes the opaque path, alpha 0 draws nothing, and values in
@@ -529,8 +528,7 @@ namespace WindowsFormsApplication1
                         e.Graphics.DrawRectangle(new Pen(Color.Gold, 2.5F), rec);
                     }
             }
-            Matrix mtrx0 = new Matrix();
-            e.Graphics.Transform = mtrx0;
+            e.Graphics.Transform = new Matrix();
             {
                 if (oo >= 0)
                  {

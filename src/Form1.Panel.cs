@@ -398,9 +398,8 @@ namespace WindowsFormsApplication1
 
 	public void SetTextFromEventsWindow() {
 	    if (events_window != null && oo >= 0) {
-		string tmp = events_window.GetText();
 		// Lines are stored with CRLF, the same line ending the buttons append.
-		gos[oo].events = tmp.Replace("\n","\r\n");
+		gos[oo].events = events_window.GetText().Replace("\n","\r\n");
 		textBox1.Text = gos[oo].events;
 	    }
 	}

@@ -677,15 +677,13 @@ namespace WindowsFormsApplication1
                 {
                     if (gos[gon].state.Length > 1 && gos[gon].state[gos[gon].state.Length - 2] >= '0' && gos[gon].state[gos[gon].state.Length - 2] <= '9')
                     {
-                        String sf = "" + gos[gon].state[gos[gon].state.Length - 2] + gos[gon].state[gos[gon].state.Length - 1];
-                        int kf = int.Parse(sf);
+                        int kf = int.Parse("" + gos[gon].state[gos[gon].state.Length - 2] + gos[gon].state[gos[gon].state.Length - 1]);
                         kf++;
                         gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 2) + ns[(kf / 10) % 10] + ns[kf % 10];
                     }
                     else
                     {
-                        String sf = "" + gos[gon].state[gos[gon].state.Length - 1];
-                        int kf = int.Parse(sf);
+                        int kf = int.Parse("" + gos[gon].state[gos[gon].state.Length - 1]);
                         kf++;
                         gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 1) + ns[kf % 10];
                     }
@@ -1120,8 +1118,7 @@ namespace WindowsFormsApplication1
                             // Positions 16 and 17 together hold a two-digit frame number.
                             if(str.Length>17)
                             {
-                                string ss=""+str[16]+str[17];
-                                gos[c].frame = int.Parse(ss);
+                                gos[c].frame = int.Parse(""+str[16]+str[17]);
                             }
 
                             if (str.Length > 18)
@@ -1148,10 +1145,8 @@ namespace WindowsFormsApplication1
 
   
 
-                            Int32 ww;
-                            Int32 hh;
-                            ww = Int32.Parse(f.ReadLine());
-                            hh = Int32.Parse(f.ReadLine());
+                            Int32 ww = Int32.Parse(f.ReadLine());
+                            Int32 hh = Int32.Parse(f.ReadLine());
 
                             // An object without a picture file gets a blank bitmap of the stored
                             // size, so it can still be drawn and hit-tested.

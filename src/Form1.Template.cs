@@ -103,11 +103,10 @@ namespace WindowsFormsApplication1
                          i--;
                      }
 
-                System.IO.TextReader template = new StreamReader(open.FileName);
-                string wrk = template.ReadLine();
+                TextReader template = new StreamReader(open.FileName);
                 // The first line of the template holds the state count. The states are appended in
                 // slots gon to gon+new_states-1, and gon only grows after all of them are read.
-                int new_states = int.Parse(wrk);
+                int new_states = int.Parse(template.ReadLine());
                 for (int o = gon; o < gon + new_states; o++)
                 {
                     // A state takes fifteen lines. They are read first, so a malformed one leaves
@@ -115,7 +114,7 @@ namespace WindowsFormsApplication1
                     string lines = "";
                     for (int l = 0; l < 15; l++)
                         lines += template.ReadLine() + "\n";
-                    System.IO.TextReader reader = new StringReader(lines);
+                    TextReader reader = new StringReader(lines);
                     try
                     {
                         gos[o] = new GameObject();
@@ -131,8 +130,8 @@ namespace WindowsFormsApplication1
                         else
                         {
                             gos[o].from = switch_path(open.FileName, gos[o].from);
-                            Bitmap wrkb = new Bitmap(@gos[o].from);
-                            gos[o].picture = new System.Drawing.Bitmap(wrkb);
+                            Bitmap wrkb = new Bitmap(gos[o].from);
+                            gos[o].picture = new Bitmap(wrkb);
                             wrkb.Dispose();
                         }
 
@@ -228,9 +227,7 @@ namespace WindowsFormsApplication1
                         if (code.Length > 17)
                         {
                             // The frame takes two characters, 16 and 17, so "07" gives 7.
-                            string wrkf = ""+code[16]+code[17];
-
-                            gos[o].frame = int.Parse(wrkf);
+                            gos[o].frame = int.Parse(""+code[16]+code[17]);
                         }
                         if (code.Length > 18)
                         {
@@ -308,10 +305,8 @@ namespace WindowsFormsApplication1
         {
             if (oo >= 0)
             {
-                string k1 = gos[oo].name;
-
                 for (int i = 0; i < gon; i++)
-                    if (gos[i].name == k1)
+                    if (gos[i].name == gos[oo].name)
                     {
                         gos[i].save_fx = checkBox23.Checked;
                     }

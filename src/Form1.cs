@@ -170,13 +170,13 @@ namespace WindowsFormsApplication1
             // shifted back, then scaled and placed, so the picture turns about its own centre.
             if( fr != 0 )
             {
-               matrix.Translate( (float)( this.gos[obj_no].picture.Width / 2.0f ),
-                                 (float)( this.gos[obj_no].picture.Height / 2.0f ) );
+               matrix.Translate( this.gos[obj_no].picture.Width / 2.0f,
+                                 this.gos[obj_no].picture.Height / 2.0f );
 
                 matrix.Rotate( fr );
 
-                matrix.Translate( -(float)( this.gos[obj_no].picture.Width / 2.0f ), 
-                                 -(float)( this.gos[obj_no].picture.Height / 2.0f ) );
+                matrix.Translate( -this.gos[obj_no].picture.Width / 2.0f, 
+                                 -this.gos[obj_no].picture.Height / 2.0f );
             }
 
             return matrix;
