@@ -161,11 +161,11 @@ namespace WindowsFormsApplication1
 							}
 						}
 
-						string event1 = gos[i].events;
+						string events = gos[i].events;
 						bool has_text = false, translated = true;
 						// Events are split on '\r'. One matching line without "#" is enough to
 						// mark the whole object as untranslated.
-						foreach (string ln in event1.Split('\r'))
+						foreach (string ln in events.Split('\r'))
 						{
 							if (ln.Contains("text:"))
 								has_text = true;
@@ -186,7 +186,7 @@ namespace WindowsFormsApplication1
 
 						bool has_note = false;
 						bool noted = true;
-						foreach (string ln in event1.Split('\r'))
+						foreach (string ln in events.Split('\r'))
 						{
 							if (ln.Contains("note:"))
 								has_note = true;
@@ -206,7 +206,7 @@ namespace WindowsFormsApplication1
 
 						bool has_dialog = false;
 						bool dialoged = true;
-						foreach (string ln in event1.Split('\r'))
+						foreach (string ln in events.Split('\r'))
 						{
 							if (ln.Contains("dialog_"))
 								has_dialog = true;
@@ -245,15 +245,15 @@ namespace WindowsFormsApplication1
 							addits2 = "(" + addits2 + ")";
 
 						int id = objectsToolStripMenuItem.DropDownItems.Count;
-						string cc = "";
+						string mark = "";
 						if (red)
-							cc = "   !   ";
+							mark = "   !   ";
 						// The selected object's group is shown in brackets.
 						if (oo >= 0 && gos[i].name == gos[oo].name)
-							objectsToolStripMenuItem.DropDownItems.Add(cc +
+							objectsToolStripMenuItem.DropDownItems.Add(mark +
 								"  [" + gos[i].name + "] " + addits + "  --  " + gos[i].state + " " + addits2);
 						else
-							objectsToolStripMenuItem.DropDownItems.Add(cc +
+							objectsToolStripMenuItem.DropDownItems.Add(mark +
 								gos[i].name + " " + addits + "  --  " + gos[i].state + " " + addits2);
 						// Tag carries the gos index for the click handler.
 						objectsToolStripMenuItem.DropDownItems[id].Click += pick_object_via_menu;

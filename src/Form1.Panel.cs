@@ -13,28 +13,28 @@ namespace WindowsFormsApplication1
 	private void addZoneToolStripMenuItem_Click(object sender, EventArgs e) {
 	    gos[gon] = new GameObject();
 	    gos[gon].from = "";
-	    int k = 1;
+	    int zone_no = 1;
 	    int i;
 	    // Zones are the objects with an empty from; with two zones already present, this one is
 	    // named zone_3.
 	    for (i = 0; i < gon; i++) {
-		if (gos[i].from == "") k++;
+		if (gos[i].from == "") zone_no++;
 	    }
-	    gos[gon].name = string.Format("zone_{0}",k);
+	    gos[gon].name = string.Format("zone_{0}",zone_no);
 	    gos[gon].state = "none";
 	    gos[gon].picture = new Bitmap(100,100);
 	    gos[gon].highlight = false;
-	    int k1 = 0;
+	    int hint_count = 0;
 	    int j;
 	    for (j = 0; j < gon; j++) {
 		// The leading "\n" lets a "hint" on the first line match just like one at the start of a
 		// later line.
-		string tmp = "\n" + gos[j].events;
-	    	if (tmp.Contains("\nhint")) k1++;
+		string cat = "\n" + gos[j].events;
+	    	if (cat.Contains("\nhint")) hint_count++;
 	    }
 	    // Hint numbers step by 100: with two objects already holding a hint line, the new zone
 	    // gets 300.
-	    gos[gon].hint_no = (k1+1)*100;
+	    gos[gon].hint_no = (hint_count+1)*100;
 	    // The new object is written into slot gon before the count grows, so select_oo gets its
 	    // index.
 	    gon++;
@@ -960,19 +960,19 @@ namespace WindowsFormsApplication1
 
 		    }
 		    if (found) {
-			int i1 = searchToolStripMenuItem.DropDownItems.Count;
+			int id = searchToolStripMenuItem.DropDownItems.Count;
 			bool already_in = false;
 			int j;
 		    	// Each object name is listed once; the stored Tag is used to compare names.
-		    	for (j = 3; j < i1; j++) {
+		    	for (j = 3; j < id; j++) {
 			    if (gos[(int)searchToolStripMenuItem.DropDownItems[j].Tag].name == gos[i].name) {
 				already_in = true;
 			    }
 			}
 			if (!already_in) {
 		               searchToolStripMenuItem.DropDownItems.Add("    " + gos[i].name);
-		        	searchToolStripMenuItem.DropDownItems[i1].Click += new EventHandler(pick_object_via_menu);
-	                	searchToolStripMenuItem.DropDownItems[i1].Tag = i;
+		        	searchToolStripMenuItem.DropDownItems[id].Click += new EventHandler(pick_object_via_menu);
+	                	searchToolStripMenuItem.DropDownItems[id].Tag = i;
 			}
 		    }
 		}

@@ -26,11 +26,11 @@ namespace WindowsFormsApplication1
             // Maps the screen point back through the inverse of the object's draw transform. This
             // makes the test work for rotated and scaled objects. Points exactly on the edge do
             // not count as inside.
-            Matrix a=get_obj_matrix(obj_no);
+            Matrix matrix=get_obj_matrix(obj_no);
             Point[] p = {new Point(X,Y)};
 
-            a.Invert();
-            a.TransformPoints(p);
+            matrix.Invert();
+            matrix.TransformPoints(p);
 
             if(p[0].X>0 && p[0].X<gos[obj_no].picture.Width && p[0].Y>0 && p[0].Y<gos[obj_no].picture.Height)
                 return true;
@@ -56,9 +56,9 @@ namespace WindowsFormsApplication1
 
             if (e.Button == MouseButtons.Left)
             {
-                int[] m = new int[MAX_OBJECTS];
-                int a=0;
-                int cli=-1;
+                int[] hits = new int[MAX_OBJECTS];
+                int hit_count=0;
+                int selected_hit=-1;
                 
                 for (int c = 0; c < gon; c++)
                 {
@@ -83,24 +83,25 @@ namespace WindowsFormsApplication1
                     
                     if (object_contains(c, e.X, e.Y))
                     {  
-                        m[a] = c;
+                        hits[hit_count] = c;
                         if (c == oo)
-                            cli = a;
-                        a++;
+                            selected_hit = hit_count;
+                        hit_count++;
                     }
                 }
 
-                // Hits are gathered in index order, so m[a - 1] is the topmost one. Clicking again
-                // on the same spot without moving the mouse picks the hit just below the current
-                // selection. Clicking on the lowest hit (cli == 0) goes back to the topmost one.
-                if (a == 0)
+                // Hits are gathered in index order, so hits[hit_count - 1] is the topmost one.
+                // Clicking again on the same spot without moving the mouse picks the hit just below
+                // the current selection. Clicking on the lowest hit (selected_hit == 0) goes back to
+                // the topmost one.
+                if (hit_count == 0)
                     select_oo(-1);
-                else if(cli>0 && click_through)
-                    select_oo(m[cli-1]);
+                else if(selected_hit>0 && click_through)
+                    select_oo(hits[selected_hit-1]);
                 else
-                    select_oo(m[a - 1]);
+                    select_oo(hits[hit_count - 1]);
 
-                if(a!=0)
+                if(hit_count!=0)
                 {
                     // cz is a ring of copies of each newly selected object. When it wraps, the
                     // oldest entry is overwritten.
@@ -580,7 +581,7 @@ namespace WindowsFormsApplication1
             {
                 // The change is applied as a delta, so a mover's other states keep their own scale
                 // offsets instead of all becoming equal.
-                double w=(double)numericUpDown1.Value / 100.0 - gos[oo].sx;
+                double delta=(double)numericUpDown1.Value / 100.0 - gos[oo].sx;
                 gos[oo].sx = (double)numericUpDown1.Value / 100.0;
 
                 if(gos[oo].mover && gos[oo].from=="")
@@ -588,7 +589,7 @@ namespace WindowsFormsApplication1
                     for (int c=0; c < gon; c++)
                         if (gos[c].name == gos[oo].name && oo!=c)
                         {
-                            gos[c].sx+=w;
+                            gos[c].sx+=delta;
                         }
                 }	
 
@@ -600,7 +601,7 @@ namespace WindowsFormsApplication1
         {
             if (oo >= 0)
             {
-                double w=(double)numericUpDown2.Value / 100.0-gos[oo].sy;
+                double delta=(double)numericUpDown2.Value / 100.0-gos[oo].sy;
                 gos[oo].sy = (double)numericUpDown2.Value / 100.0;
 
                 if(gos[oo].mover && gos[oo].from=="")
@@ -608,7 +609,7 @@ namespace WindowsFormsApplication1
                     for (int c=0; c < gon; c++)
                         if (gos[c].name == gos[oo].name && oo!=c)
                         {
-                            gos[c].sy+=w;
+                            gos[c].sy+=delta;
                         }
                 }	
                 Invalidate();
@@ -669,7 +670,7 @@ namespace WindowsFormsApplication1
                 gos[gon] = new GameObject(gos[oo]);
                 gos[gon].state = gos[oo].state;
 
-                String ns = "0123456789";
+                String digits = "0123456789";
                 // Increments a one- or two-digit state suffix, wrapping within those digits. For
                 // example, "open9" becomes "open0", "open09" becomes "open10", and "open99"
                 // becomes "open00". A state with no digit suffix gets "_" appended.
@@ -677,15 +678,15 @@ namespace WindowsFormsApplication1
                 {
                     if (gos[gon].state.Length > 1 && gos[gon].state[gos[gon].state.Length - 2] >= '0' && gos[gon].state[gos[gon].state.Length - 2] <= '9')
                     {
-                        int kf = int.Parse("" + gos[gon].state[gos[gon].state.Length - 2] + gos[gon].state[gos[gon].state.Length - 1]);
-                        kf++;
-                        gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 2) + ns[(kf / 10) % 10] + ns[kf % 10];
+                        int suffix = int.Parse("" + gos[gon].state[gos[gon].state.Length - 2] + gos[gon].state[gos[gon].state.Length - 1]);
+                        suffix++;
+                        gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 2) + digits[(suffix / 10) % 10] + digits[suffix % 10];
                     }
                     else
                     {
-                        int kf = int.Parse("" + gos[gon].state[gos[gon].state.Length - 1]);
-                        kf++;
-                        gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 1) + ns[kf % 10];
+                        int suffix = int.Parse("" + gos[gon].state[gos[gon].state.Length - 1]);
+                        suffix++;
+                        gos[gon].state = gos[gon].state.Substring(0, gos[gon].state.Length - 1) + digits[suffix % 10];
                     }
                 }
                 else
@@ -739,16 +740,16 @@ namespace WindowsFormsApplication1
             {
                 // The field holds normal coordinates. Only the PF delta is applied, so a mover's
                 // other states keep their own offsets.
-                double w=_normal_X_to_PF(oo, (double)numericUpDown5.Value)-gos[oo].x;
+                double delta=_normal_X_to_PF(oo, (double)numericUpDown5.Value)-gos[oo].x;
 
-                gos[oo].x += w;   
+                gos[oo].x += delta;   
                 
                 if(gos[oo].mover)
                 {
                     for (int c=0; c < gon; c++)
                         if (gos[c].name == gos[oo].name && oo!=c)
                         {
-                            gos[c].x +=w;
+                            gos[c].x +=delta;
                         }
                 }
 
@@ -760,16 +761,16 @@ namespace WindowsFormsApplication1
         {
             if (oo >= 0)
             {
-                double w=_normal_Y_to_PF(oo, (double)numericUpDown6.Value)-gos[oo].y;
+                double delta=_normal_Y_to_PF(oo, (double)numericUpDown6.Value)-gos[oo].y;
 
                 
-                gos[oo].y +=w;
+                gos[oo].y +=delta;
                 if(gos[oo].mover)
                 {
                     for (int c=0; c < gon; c++)
                         if (gos[c].name == gos[oo].name && oo!=c)
                         {
-                            gos[c].y +=w;
+                            gos[c].y +=delta;
                         }
                 }
 
@@ -930,14 +931,14 @@ namespace WindowsFormsApplication1
                     break;
             }
 
-            Boolean y = false;
+            Boolean after_assets = false;
             foreach (String s in ww)
             {
-                if (y)
+                if (after_assets)
                     nw.Add(s);
 
                 if (s == "assets")
-                    y = true;
+                    after_assets = true;
             }
 
             String ret="";
@@ -1145,13 +1146,13 @@ namespace WindowsFormsApplication1
 
   
 
-                            Int32 ww = Int32.Parse(f.ReadLine());
-                            Int32 hh = Int32.Parse(f.ReadLine());
+                            Int32 width = Int32.Parse(f.ReadLine());
+                            Int32 height = Int32.Parse(f.ReadLine());
 
                             // An object without a picture file gets a blank bitmap of the stored
                             // size, so it can still be drawn and hit-tested.
                             if (gos[c].from == "")
-                                gos[c].picture = new Bitmap(ww, hh);
+                                gos[c].picture = new Bitmap(width, height);
 
 
                             gos[c].sx = double.Parse(f.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);

@@ -81,8 +81,8 @@ namespace WindowsFormsApplication1
             string lfrom = gos[oo].from;
             string llayer = gos[oo].layer;
 
-            double sx=gos[oo].x;
-            double sy=gos[oo].y;
+            double old_x=gos[oo].x;
+            double old_y=gos[oo].y;
 
             double spx=-2048;
             double spy=-2048;
@@ -130,9 +130,9 @@ namespace WindowsFormsApplication1
                         else
                         {
                             gos[o].from = switch_path(open.FileName, gos[o].from);
-                            Bitmap wrkb = new Bitmap(gos[o].from);
-                            gos[o].picture = new Bitmap(wrkb);
-                            wrkb.Dispose();
+                            Bitmap bmp = new Bitmap(gos[o].from);
+                            gos[o].picture = new Bitmap(bmp);
+                            bmp.Dispose();
                         }
 
                         // This line of each state record is read and ignored. It must still be
@@ -267,19 +267,19 @@ namespace WindowsFormsApplication1
                         {
                             spx = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
                             spy = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
-                            gos[o].x = sx;
-                            gos[o].y = sy;
+                            gos[o].x = old_x;
+                            gos[o].y = old_y;
                         }
                         else
                         {
-                            gos[o].x = sx+double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spx;
-                            gos[o].y = sy + double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spy;
+                            gos[o].x = old_x+double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spx;
+                            gos[o].y = old_y + double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture) - spy;
                         }
-                        int wrk_x = int.Parse(reader.ReadLine());
-                        int wrk_y = int.Parse(reader.ReadLine());
+                        int width = int.Parse(reader.ReadLine());
+                        int height = int.Parse(reader.ReadLine());
                         // A state with no image file gets a blank bitmap of the stored size.
                         if (gos[o].from == "")
-                            gos[o].picture = new Bitmap(wrk_x, wrk_y);
+                            gos[o].picture = new Bitmap(width, height);
 
                         gos[o].sx = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
                         gos[o].sy = double.Parse(reader.ReadLine().Replace(',', '.'), CultureInfo.InvariantCulture);
@@ -319,12 +319,12 @@ namespace WindowsFormsApplication1
          
             if(oo>=0) 
             {
-            // The old name is kept in k1 because gos[oo] is renamed during the loop. Comparing
-            // against gos[oo].name would then miss the states that come after it.
-            string k1 = gos[oo].name;
+            // The old name is kept in old_name because gos[oo] is renamed during the loop.
+            // Comparing against gos[oo].name would then miss the states that come after it.
+            string old_name = gos[oo].name;
             
         for (int i = 0; i < gon; i++)
-            if (gos[i].name == k1)
+            if (gos[i].name == old_name)
             {
                 gos[i].name = textBox3.Text;
             }

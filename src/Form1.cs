@@ -87,20 +87,20 @@ namespace WindowsFormsApplication1
                         {
                            this.gos[this.gon].layer = comboBox7.Text;
                         }
-                        int co = 0;
+                        int hint_count = 0;
                     	for( int iz = 0; iz < this.gon; ++iz )
                     	{
                     	    // The "||" prefix lets a hint at the very start of events match like
                     	    // one that follows a newline.
-                    	    string lz = "||" + this.gos[iz].events;
-                            if( lz.Contains("||hint") || lz.Contains("\nhint") )
+                    	    string cat = "||" + this.gos[iz].events;
+                            if( cat.Contains("||hint") || cat.Contains("\nhint") )
                             {
-                                co = co + 1;
+                                hint_count = hint_count + 1;
                             }
                     	}
                     	// The hint number is one more than the count of earlier objects with a
                     	// hint, times 100. For example, two such objects give 300.
-                    	this.gos[this.gon].hint_no = (( co + 1 ) * 100 );
+                    	this.gos[this.gon].hint_no = (( hint_count + 1 ) * 100 );
                         
                         if (o_count > 1)
                         {
