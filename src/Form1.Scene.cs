@@ -125,8 +125,8 @@ namespace WindowsFormsApplication1
 
         private void Form1_MouseMove(object sender, MouseEventArgs e)
         {
-            // ox is -1000 only right after the background dialog. That first move skips dragging,
-            // because its delta would be measured from a stale position. Line 189 then clears it.
+            // ox is -1000 only right after a file dialog. That first move skips dragging, because
+            // its delta would be measured from a stale position. The store at the end clears it.
             if (oo>=0 && !gos[oo].nailed && e.Button == MouseButtons.Left && ox>-1000)
             {
                 if ((ModifierKeys & Keys.Control)!=0)
